@@ -1,0 +1,5 @@
+/// <summary>
+/// Event's type declaration (for Event support)
+/// </summary>
+
+public delegate void EmptyEventHandler();
