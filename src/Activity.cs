@@ -76,6 +76,7 @@ public class Activity
 						Transform CurrentChild = Grid.gameObject.transform.GetChild (count);
 						(CurrentChild as Transform).tag = "appended";
 						(CurrentChild.transform.GetChild (0)).GetComponent<UILabel> ().text = _Exersise.Name;
+						(CurrentChild.transform.GetChild (1)).GetComponent<GoExersiseRemover> ().id = count;
 						(CurrentChild.transform.GetChild (2)).GetComponent<UILabel> ().text = _Exersise.Weight + " x " + _Exersise.Reps;
 						count++;
 				}

@@ -17,7 +17,7 @@ public class CicleConfirmer : MonoBehaviour {
 			} else {
 				audio.PlayOneShot (Resources.Load ("SND/error1", typeof(AudioClip)) as AudioClip);
 				Toast Message = new Toast ();
-				Message.Text = Translator.ToastDayExist;
+				Message.Text = Translator.ToastCycleExist;
 				Message.Show ();
 				StartCoroutine (Message.Hide ());
 			}

@@ -10,8 +10,8 @@ public class DayConfirmer : MonoBehaviour {
 		string NewDayName = GameObject.Find ("add_day_name_input").GetComponent<UIInput> ().value;
 
 		if (NewDayName.Trim () != string.Empty) {
-			// Duplicate names in the current day's list are refused with a toast.
-			if (!HelpCode.Compare (PlayerPrefsX.GetStringArray (Main.CurrentProgramDay), NewDayName.Trim ())) {
+			// A name already among CycleName's days is refused with a toast.
+			if (!HelpCode.Compare (PlayerPrefsX.GetStringArray (CycleName), NewDayName.Trim ())) {
 				// The day is created under CycleName, set by whichever screen opened this one.
 				Main.CreateDay (CycleName, NewDayName);
 				Main.LayOutProgramDays (Main.GetProgramDays (CycleName));

@@ -297,7 +297,7 @@ public static class Main
 
 		NGUITools.AddChild (Grid, GameObject.Find ("BannerSpace"));
 
-		if (names.Length == 0) {
+		if (ct == 0) {
 			Grid.gameObject.transform.GetChild (0).GetComponent<UILabel> ().text = Translator.NoTrFound;
 		}
 
@@ -593,7 +593,8 @@ public static class Main
 
 		int ct = 0;
 		GameObject Base = GameObject.Find ("messure_history_item");
-		// Each measurement record takes 12 slots, and offsets 0 to 10 are read. With 24 entries,
+		// Each measurement record takes 12 slots, and offsets 0 to 3 and 5 to 11 are read (slot 4
+		// repeats the weight, as MessureSaver writes it). With 24 entries,
 		// rows start at 0 and 12. The id handed to the remover and viewer is the start offset of
 		// the record, not the row number.
 		for (int u = 0; u < names.Length; u += 12) {
@@ -611,13 +612,13 @@ public static class Main
 			item.GetComponent<MessureHistoryViewer> ().weight = names [u + 1];
 			item.GetComponent<MessureHistoryViewer> ().height = names [u + 2];
 			item.GetComponent<MessureHistoryViewer> ().neck = names [u + 3];
-			item.GetComponent<MessureHistoryViewer> ().wrist = names [u + 4];
-			item.GetComponent<MessureHistoryViewer> ().biceps = names [u + 5];
-			item.GetComponent<MessureHistoryViewer> ().chest = names [u + 6];
-			item.GetComponent<MessureHistoryViewer> ().weist = names [u + 7];
-			item.GetComponent<MessureHistoryViewer> ().hips = names [u + 8];
-			item.GetComponent<MessureHistoryViewer> ().quadr = names [u + 9];
-			item.GetComponent<MessureHistoryViewer> ().calf = names [u + 10];
+			item.GetComponent<MessureHistoryViewer> ().wrist = names [u + 5];
+			item.GetComponent<MessureHistoryViewer> ().biceps = names [u + 6];
+			item.GetComponent<MessureHistoryViewer> ().chest = names [u + 7];
+			item.GetComponent<MessureHistoryViewer> ().weist = names [u + 8];
+			item.GetComponent<MessureHistoryViewer> ().hips = names [u + 9];
+			item.GetComponent<MessureHistoryViewer> ().quadr = names [u + 10];
+			item.GetComponent<MessureHistoryViewer> ().calf = names [u + 11];
 			
 			ct++;
 		}

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 
 namespace UnityEngine
@@ -112,7 +113,7 @@ namespace UnityEngine
 		public static void SetString (string key, string value)
 		{
 			Values [key] = value;
-			File.WriteAllText (loadedFrom, JsonSerializer.Serialize (values));
+			File.WriteAllText (loadedFrom, JsonSerializer.Serialize (values, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping }));
 		}
 	}
 }
