@@ -40,9 +40,15 @@ public static class App
 		}
 	}
 
-	/// <summary>What the last show printed.</summary>
-	public static string LastShow (string output)
+	/// <summary>What each show printed, in order.</summary>
+	public static string[] Shows (string output)
 	{
-		return output.Substring (output.LastIndexOf ("> show"));
+		return output.Split ("> show\n").Skip (1).Select (s => s.Split ("\n> ") [0]).ToArray ();
+	}
+
+	/// <summary>The page that each show found on screen, in order.</summary>
+	public static string[] Pages (string output)
+	{
+		return Shows (output).Select (s => s.Substring (5, s.IndexOf (':') - 5)).ToArray ();
 	}
 }
