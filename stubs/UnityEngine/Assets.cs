@@ -66,7 +66,7 @@ namespace UnityEngine
 			else if (ext == ".png" && type == typeof(Sprite)) asset = new Sprite { texture = (Texture2D)Read (file, typeof(Texture2D)) };
 			else if (ext == ".png") {
 				byte[] header = new byte[24];
-				using (FileStream stream = File.OpenRead (file)) stream.Read (header, 0, 24);
+				using (FileStream stream = File.OpenRead (file)) stream.ReadExactly (header, 0, 24);
 				asset = new Texture2D { width = BigEndian (header, 16), height = BigEndian (header, 20) };
 			} else return null;
 			if (!type.IsInstanceOfType (asset)) return null;
