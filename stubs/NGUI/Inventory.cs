@@ -85,7 +85,6 @@ public class InvEquipment : MonoBehaviour
 /// <summary>A bag of numbered places.</summary>
 public class UIItemStorage : MonoBehaviour
 {
-	public int maxItemCount = 8;
 	readonly Dictionary<int, InvGameItem> items = new Dictionary<int, InvGameItem> ();
 
 	public InvGameItem GetItem (int slot)
@@ -97,7 +96,6 @@ public class UIItemStorage : MonoBehaviour
 	/// <summary>Puts the item into the place and hands back what was there.</summary>
 	public InvGameItem Replace (int slot, InvGameItem item)
 	{
-		if (slot < 0 || slot >= maxItemCount) return item;
 		InvGameItem previous = GetItem (slot);
 		items [slot] = item;
 		return previous;

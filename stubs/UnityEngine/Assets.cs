@@ -16,16 +16,13 @@ namespace UnityEngine
 
 	public class Texture : Object
 	{
-		public virtual int width { get; set; }
-		public virtual int height { get; set; }
+		public int width { get; internal set; }
+		public int height { get; internal set; }
 	}
 
 	public class Texture2D : Texture { }
 
-	public class Sprite : Object
-	{
-		public Texture2D texture { get; internal set; }
-	}
+	public class Sprite : Object { }
 
 	public class AudioClip : Object { }
 
@@ -63,7 +60,7 @@ namespace UnityEngine
 			Object asset;
 			if (ext == ".txt") asset = new TextAsset { text = File.ReadAllText (file) };
 			else if (ext == ".wav") asset = new AudioClip ();
-			else if (ext == ".png" && type == typeof(Sprite)) asset = new Sprite { texture = (Texture2D)Read (file, typeof(Texture2D)) };
+			else if (ext == ".png" && type == typeof(Sprite)) asset = new Sprite ();
 			else if (ext == ".png") {
 				byte[] header = new byte[24];
 				using (FileStream stream = File.OpenRead (file)) stream.ReadExactly (header, 0, 24);

@@ -14,7 +14,6 @@ namespace UnityEngine
 		public static Vector2 operator / (Vector2 a, float d) { return new Vector2 (a.x / d, a.y / d); }
 		public static implicit operator Vector3 (Vector2 v) { return new Vector3 (v.x, v.y, 0); }
 		public static implicit operator Vector2 (Vector3 v) { return new Vector2 (v.x, v.y); }
-		public override string ToString () { return "(" + x + ", " + y + ")"; }
 	}
 
 	public struct Vector3
@@ -52,7 +51,6 @@ namespace UnityEngine
 	{
 		public static void Log (object message) { Console.Error.WriteLine (message); }
 		public static void LogWarning (object message) { Console.Error.WriteLine ("Warning: " + message); }
-		public static void LogError (object message) { Console.Error.WriteLine ("Error: " + message); }
 		public static void LogException (Exception exception) { Console.Error.WriteLine ("Exception: " + exception); }
 	}
 
@@ -69,7 +67,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime { get; internal set; }
-		public static float time { get { return (float)Player.Clock; } }
 		public static float timeSinceLevelLoad { get { return (float)Player.Clock; } }
 		public static float timeScale { get; set; } = 1f;
 	}

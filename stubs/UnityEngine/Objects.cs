@@ -256,9 +256,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class Collider : Component { }
-
-	public class BoxCollider : Collider
+	public class BoxCollider : Component
 	{
 		public Vector3 size = Vector3.one;
 		public Vector3 center;
@@ -286,9 +284,6 @@ namespace UnityEngine
 		public static double Clock { get; private set; }
 		public static int FrameCount { get; private set; }
 		public static bool QuitRequested { get; internal set; }
-
-		/// <summary>The root objects of the scene, in the order they were made.</summary>
-		public static IList<GameObject> Roots { get { return roots.AsReadOnly (); } }
 
 		/// <summary>Every object of the scene, depth first, parents before children.</summary>
 		public static IEnumerable<GameObject> SceneObjects ()
