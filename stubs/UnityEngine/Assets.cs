@@ -56,6 +56,8 @@ namespace UnityEngine
 		// once and the same asset is handed out after that.
 		static Object Read (string file, Type type)
 		{
+			string key = file + "|" + type.Name;
+			if (loaded.ContainsKey (key)) return loaded [key];
 			string ext = Path.GetExtension (file).ToLowerInvariant ();
 			Object asset;
 			if (ext == ".txt") asset = new TextAsset { text = File.ReadAllText (file) };
@@ -67,12 +69,8 @@ namespace UnityEngine
 				asset = new Texture2D { width = BigEndian (header, 16), height = BigEndian (header, 20) };
 			} else return null;
 			if (!type.IsInstanceOfType (asset)) return null;
-			string key = file + "|" + asset.GetType ().Name;
-			if (!loaded.ContainsKey (key)) {
-				asset.name = Path.GetFileNameWithoutExtension (file);
-				loaded [key] = asset;
-			}
-			return loaded [key];
+			asset.name = Path.GetFileNameWithoutExtension (file);
+			return loaded [key] = asset;
 		}
 
 		static int BigEndian (byte[] bytes, int at)
