@@ -1751,6 +1751,8 @@ public static class Translator
 		GameObject.Find("cant_start_cancel_label").GetComponent<UILabel>().text=Cancel;
 		GameObject.Find("cant_start_ok_label_exersises").GetComponent<UILabel>().text=OK;
 		GameObject.Find("cant_start_cancel_label_exersises").GetComponent<UILabel>().text=Cancel;
+		GameObject.Find("history_accept_title").GetComponent<UILabel>().text=PopUpConfirm;
+		GameObject.Find("history_accept_text").GetComponent<UILabel>().text=PopUpSure;
 		GameObject.Find("history_accept_ok_label").GetComponent<UILabel>().text=OK;
 		GameObject.Find("history_accept_cancel_label").GetComponent<UILabel>().text=Cancel;
 		

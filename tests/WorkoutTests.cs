@@ -139,15 +139,19 @@ public class WorkoutTests
 	{
 		string data = App.NewDataFolder ();
 		string save = Begin + "click go_add_set\nclick go_finish\nclick go_save\n";
-		string[] shows = App.Shows (App.Play (data, "click menu_history\nshow\nclick history_back\n" + save + save + @"click menu_history
+		string[] run = App.Run (data, "click menu_history\nshow\nclick history_back\n" + save + save + @"click menu_history
 			show
 			click history_grid/0/1
 			show
 			click history_clear_ok
 			show
-			"));
+			");
+		string[] shows = App.Shows (run [0]);
 
+		Assert.DoesNotContain ("Exception:", run [1]);
+		Assert.DoesNotContain ("null AudioClip", run [1]);
 		Assert.Contains ("label history_grid/0 = You have no saved trainings.", shows [0]);
+		Assert.Contains ("label history_accept_title = Confirm\nlabel history_accept_text = Are you sure you want to clear your training history?", shows [0]);
 		Assert.Contains ("label history_grid/0/0/1 = Legs", shows [1]);
 		Assert.Contains ("label history_grid/0/0/2 = motivation: 0", shows [1]);
 		Assert.Contains ("label history_grid/1/2/0/0/0 = Leg press 50x14", shows [1]);

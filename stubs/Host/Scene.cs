@@ -131,8 +131,13 @@ public static class Scene
 		Button<NaviDictionaryStart> (menu, "menu_dictionary", "menu_dictionary_label");
 
 		GameObject trainings = Page ("TRAININGS_PAGE");
-		Button<TrainingsMenu> (trainings, "menu_gogo", "menu_gogo_label").Type = "go";
-		Button<TrainingsMenu> (trainings, "menu_cicle", "menu_cicle_label").Type = "cicles";
+		AudioClip tap = Resources.Load ("SND/tap_ostalnie", typeof(AudioClip)) as AudioClip;
+		TrainingsMenu startButton = Button<TrainingsMenu> (trainings, "menu_gogo", "menu_gogo_label");
+		startButton.Type = "go";
+		startButton.myAudio = tap;
+		TrainingsMenu cyclesButton = Button<TrainingsMenu> (trainings, "menu_cicle", "menu_cicle_label");
+		cyclesButton.Type = "cicles";
+		cyclesButton.myAudio = tap;
 		Button<NaviMenu> (trainings, "trainings_back");
 
 		GameObject cycles = Page ("CICLES_VIEW_PAGE");
@@ -227,7 +232,8 @@ public static class Scene
 
 		GameObject history = Page ("HISTORY_PAGE");
 		List (history, "history_scroll_view", "history_grid", typeof(UITable));
-		Label (history, "history_clear_text", Translator.PopUpSure);
+		Label (history, "history_accept_title");
+		Label (history, "history_accept_text");
 		Button<HistoryCleaner> (history, "history_clear_ok", "history_accept_ok_label");
 		Button<NaviMenu> (history, "history_clear_cancel", "history_accept_cancel_label");
 		Button<NaviMenu> (history, "history_back");
