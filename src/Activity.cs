@@ -95,9 +95,9 @@ public class Activity
 				float initMotivation = float.Parse (Math.Round (GameObject.Find ("go_motivation_slider").GetComponent<UISlider> ().value, 2).ToString ());
 
 				Main.GlobalTraining.Duration = initDuration;
-				// An empty or non-numeric tonnage field makes float.Parse throw before anything is
-				// written.
-				Main.GlobalTraining.Tonnage = float.Parse (initTonnage);
+				// An empty tonnage field counts as 0; a non-numeric one makes float.Parse throw
+				// before anything is written.
+				Main.GlobalTraining.Tonnage = initTonnage.Trim () == string.Empty ? 0 : float.Parse (initTonnage);
 				Main.GlobalTraining.Motivation = initMotivation;
 
 				// Nothing is written unless at least one of duration, tonnage or exercises has

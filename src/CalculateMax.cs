@@ -11,9 +11,9 @@ public class CalculateMax : MonoBehaviour {
 			
 			double result = 0;
 
-			// Zero or negative input is rejected, which also avoids dividing by zero at reps = 1 /
-			// 0.0278 + 1 ≈ 37.
-			if (weight > 0 && reps > 0) {
+			// Zero or negative input is rejected, and so are 37 or more reps, where the divisor
+			// below reaches zero or turns negative.
+			if (weight > 0 && reps > 0 && reps < 37) {
 				// Rounded estimate, e.g. 100 kg for 5 reps gives 100 / (1.0278 - 0.139) ≈ 113.
 				result = System.Math.Round(weight / ((float)1.0278 - (float)0.0278 * reps));
 				

@@ -70,9 +70,7 @@ public class DictionaryPreviewer : MonoBehaviour {
 				
 						//Format text
 						string formIt = Regex.Replace(Paragraphs [i], "\n", string.Empty);
-						// This reads the raw paragraph again, so the newline stripping above has
-						// no effect.
-						formIt = Regex.Replace(Paragraphs [i], "</strong>", "\n");
+						formIt = Regex.Replace(formIt, "</strong>", "\n");
 						formIt = Regex.Replace(formIt, "<.*?>", string.Empty);
 				
 						mainBackground.transform.GetChild (position).GetComponent<UILabel> ().text = formIt;

@@ -32,15 +32,18 @@ public class FatCounter : MonoBehaviour
 			// the formula never uses it.
 			if(weight > 35 && weight<500 && weist > 20 && weist<200 && height>100 && height<250)
 			{
+					// The formula takes inches and pounds, so centimetres and kilograms are converted.
+					weist = weist / 2.54f;
+					weight = weight * 2.2046f;
 					if(mode == "woman")
 					{
-						// Example: waist 80 and weight 60 give (332 - 4.92 - 76.76) / 60, about
-						// 4.2, which rounds to 4.
-						Fat = (4.15*weist - 0.082*weight - 76.76)/weight;
+						// Example: waist 80 cm and weight 60 kg give a percentage of about 32.6,
+						// which rounds to 33.
+						Fat = (4.15*weist - 0.082*weight - 76.76)/weight*100;
 					}
 					else if(mode == "man")
 					{
-						Fat = (4.15*weist - 0.082*weight - 98.42)/weight;
+						Fat = (4.15*weist - 0.082*weight - 98.42)/weight*100;
 					}
 					
 					

@@ -48,8 +48,8 @@ public class MakeFavorite : MonoBehaviour {
 			Debug.Log("Delete from favorites");
 			GameObject.Find ("DeleteSoundPlayer").GetComponent<DeleteSoundPlayer>().PlayRemove();
 			string[] allFavorites = PlayerPrefsX.GetStringArray(StorageName);
-			// The new array is sized for removing exactly one four-entry record.
-			string[] newFavorite = new string[allFavorites.Length - 4];
+			// The new array is cut down to the entries that are kept once the copy is done.
+			string[] newFavorite = new string[allFavorites.Length];
 			int temp = 0;
 			for (int i = 0; i < allFavorites.Length; i++){
 				// Records are matched by Content, which sits at offset 1 of its group, so i-1 to
@@ -67,6 +67,7 @@ public class MakeFavorite : MonoBehaviour {
 					temp++;
 				}
 			}
+			System.Array.Resize(ref newFavorite, temp);
 			PlayerPrefsX.SetStringArray(StorageName, newFavorite);
 			HelpCode.ShowArray(PlayerPrefsX.GetStringArray(StorageName));
 			

@@ -908,7 +908,7 @@ public static class Translator
 			PopUpConfirm="「確認」";
 			
 			
-			SearchExersises=new string[]{  "「バーベルカール」","「ダンベルカール」","「交互ダンベルカール」","「集中カール」","「スコットベンチカール」","「ハンマークリップダンベルカール」","「下アームハンドルのワンハンドカール」","「スパイダーカール」","「トリケップスダンベルエクステンショーン」","「トリケップスワンハンドのダンベルエクステンション」","「カールバーベルエクステンション」","「ベンチダンベルカール」","「プルダウンアームエクステンション」","「ロアアームのアームエクステンション」","「トリケップスベンチプッシュアップ」","「インクラインアームエクステンション」","「下グリップのプルダウンアームエクステンション」","「バーベルベンチプレス」","「プッシュアップ」","「ミリタリープレス」","「トレーナーのシーテッドプレス」","「スミスプルオーバー」「スカルクラッシャー」","「スタンディング」","「ミリタリープレス」","「ダンベルラテラルレイズ」","「フロントレイズ」","「アーノルドプレス」","「ディッププッシュアップ」","「プッシュアップ」","「ダンベルラテラルレイズ」","「クロスオーバー」","「ストレートアームプルオーバー」","「ツイスト」","「デッドリフト」","「ヒペルエクステンション」","「プルアップ」","「インクラインワンハンドプレス」","「インクラインプレス」","「ランジ」","「フロントスクワット」","「バーベルフルスクワット」","「レッグプレス」","「ハックスクワット」","「トレーナーのエクステンション」","「カーフストレッチ」","「シュラッグ」" };
+			SearchExersises=new string[]{  "「バーベルカール」","「ダンベルカール」","「交互ダンベルカール」","「集中カール」","「スコットベンチカール」","「ハンマークリップダンベルカール」","「下アームハンドルのワンハンドカール」","「スパイダーカール」","「トリケップスダンベルエクステンショーン」","「トリケップスワンハンドのダンベルエクステンション」","「カールバーベルエクステンション」","「ベンチダンベルカール」","「プルダウンアームエクステンション」","「ロアアームのアームエクステンション」","「トリケップスベンチプッシュアップ」","「インクラインアームエクステンション」","「下グリップのプルダウンアームエクステンション」","「バーベルベンチプレス」","「プッシュアップ」","「ミリタリープレス」","「トレーナーのシーテッドプレス」","「スミスプルオーバー」","「スカルクラッシャー」","「スタンディング」","「ミリタリープレス」","「ダンベルラテラルレイズ」","「フロントレイズ」","「アーノルドプレス」","「ディッププッシュアップ」","「プッシュアップ」","「ダンベルラテラルレイズ」","「クロスオーバー」","「ストレートアームプルオーバー」","「ツイスト」","「デッドリフト」","「ヒペルエクステンション」","「プルアップ」","「インクラインワンハンドプレス」","「インクラインプレス」","「ランジ」","「フロントスクワット」","「バーベルフルスクワット」","「レッグプレス」","「ハックスクワット」","「トレーナーのエクステンション」","「カーフストレッチ」","「シュラッグ」" };
 			
 			OK="「ＯＫ」";
 			Cancel="「キャンセル」";
@@ -1060,7 +1060,7 @@ public static class Translator
 			PageTrHi="Cronologia allenamento";
 			PageMeHi="Cronologia misurazioni";
 			NoCycFound="Non hai cicli di alenamento, aggiungine un paio.";
-			NoTrFound="Hai salvato gli allenamenti.";
+			NoTrFound="Non hai allenamenti salvati.";
 			NoDayFound="Non ci sono giorni in questo ciclo di allenamento, aggiungine un paio.";
 			NoExFound="Esercizi per questo giorno non ci sono, ma è possibile aggiungerne";
 			NoExFound2="Hai pochi esercizi in questo giorno, aaggiungine un paio.";
@@ -1152,6 +1152,52 @@ public static class Translator
 		//spanish
 		else if(Application.systemLanguage == SystemLanguage.Spanish)
 		{ 
+			
+			Day="Día";
+			
+			DefaultExs=new string[]{ "Remo con barra a la cintura","Dominadas al pecho","Press de banca con mancuernas","Pullover con mancuernas","Elevación de talones","Prensa de piernas","Zancadas en máquina","Pullover con mancuernas","Elevación de talones","Encogimiento de hombros en máquina Smith","Press con mancuernas tumbado","Curl alterno con mancuernas para bíceps","Curl en banco Scott","Curl con mancuernas en banco inclinado","Press con mancuernas en máquina Smith" };
+			DefaultDays=new string[]{ "Espalda, pecho","Piernas","Hombros, brazos" };
+			
+			DefaultCycleName="Predeterminado";
+			ToastCantSaveTraining="Rellene todos los campos.";
+			ToastEnterName="Introduzca un nombre.";
+			ToastSearchFail="No se encontraron coincidencias.";
+			InvalidData="Datos incorrectos.";
+			ToastCantSaveNullEx="Todavía no ha hecho ningún ejercicio";
+			ToastCantDeleteChecked="No puede eliminar el ciclo actual";
+			ToastDayExist="Ya existe un día con el mismo nombre.";
+			ToastCycleExist="Ya existe un ciclo con el mismo nombre.";
+			
+			PopUpNoDays="Los días de este ciclo de entrenamiento aún no se han creado, pulse 'OK' para crearlos.";
+			PopUpNoExs="Los ejercicios de este día de entrenamiento aún no se han creado, pulse 'OK' para crearlos.";
+			PopUpSure="¿Está seguro de que desea borrar su historial de entrenamiento?";
+			PopUpWarning="Atención";
+			PopUpConfirm="Confirmar";
+			
+			SearchExersises=new string[]{ "Curl de bíceps con barra","Curl de bíceps con mancuernas","Curl alterno con mancuernas","Curl concentrado","Curl con mancuerna en banco Scott","Curl martillo con mancuernas","Extensión de un brazo con el asa de la polea baja","Curl araña","Extensión de brazos con mancuerna tras la nuca","Extensión de un brazo con mancuerna tras la nuca","Extensión de brazos con barra curva tras la nuca","Extensión de tríceps tumbado con mancuernas","Extensión de brazos en polea alta","Extensión de brazos en polea baja","Fondos en banco para tríceps","Extensión de brazos inclinado","Extensión de brazos en polea alta con agarre supino","Press de banca","Flexiones","Press militar","Press de banca en máquina","Pullover en máquina Smith","Press francés","Press de pie","Press militar","Elevaciones laterales con mancuernas","Remo al mentón con barra","Press Arnold","Fondos en paralelas","Flexiones","Aperturas con mancuernas","Cruce de poleas","Pullover con brazos rectos","Encogimientos abdominales","Peso muerto","Hiperextensión","Dominadas","Press inclinado a una mano","Press inclinado","Zancadas","Sentadilla frontal","Sentadillas con peso","Prensa de piernas","Sentadilla hack","Extensiones en máquina","Elevación de talones","Encogimiento de hombros" };
+			
+			OK="OK";
+			Cancel="Cancelar";
+			PageTrPr="Programa de entrenamiento";
+			PageMeTr="Menú de entrenamientos";
+			PageTrCy="Ciclos de entrenamiento";
+			PageTrDa="Días de entrenamiento";
+			PageEdDa="Editar un día";
+			PageAdEx="Añadir un ejercicio";
+			PageAdCy="Añadir un ciclo";
+			PageChDa="Elegir un día";
+			PagePlEx="Ejercicios planificados";
+			PageTrMo="Modo de entrenamiento";
+			PageEnTr="Terminar el entrenamiento";
+			PageAdDa="Añadir un día";
+			PageTrHi="Historial de entrenamientos";
+			PageMeHi="Historial de mediciones";
+			NoCycFound="No tiene ciclos de entrenamiento, añada algunos.";
+			NoTrFound="No tiene entrenamientos guardados.";
+			NoDayFound="No hay días de entrenamiento en este ciclo, añada algunos.";
+			NoExFound="Los ejercicios de este día aún no se han creado, pero puede añadirlos.";
+			NoExFound2="No tiene ejercicios para este día, añada algunos.";
+			NoMess="No se encontraron mediciones corporales guardadas, pero puede añadir una nueva";
 			
 			Trainings=  "Entrenamiento";
 			History=  "Historia";
@@ -1300,7 +1346,7 @@ public static class Translator
 			ExName= "Nome exercícios";
 			Weight= "Peso (kg)";
 			Reps= "Repetição";
-			Start= "Sair";
+			Start= "Iniciar";
 			Stop= "Parar";
 			Duration= "Duração";
 			Tonnage= "Tonelagem";
@@ -1399,7 +1445,7 @@ public static class Translator
 			
 			// The number and order of entries in SearchExersises differ between languages, so a
 			// position in one language's array does not always name the same exercise in another.
-			SearchExersises=new string[]{  "Podnoszenie sztangi na biceps","Podnoszenie hantli na biceps","zginać po kolei ręcę z hantlami ","skoncentrowane zginanie rąk","Zginanie rąk na ławce Loki Scott ","zginanie rąk z hantlami uchwytem","młotek ","Zginanie jednej ręki do uchwytu dolnego bloku "," Pająk zginanie ","wydłużenie dłoni z hantli za głową "," wydłużenie jednej strony z hantli za głową "," wydłużenie rąk ze sztangą od tyłu głowy"," wydłużenie rąk z hantlami leżąc ","wydłużenie rąk na górze "," wydłużenie rąk na dole","pompki z powrotem triceps "," wydłużenie rąk w nachyleniu "," wydłużenie rąk ze strony z uchwytem w górnym bloku ","wyciskanie leżąc ","Pompki","wojskowe wyciskanie","Wyciskanie na symulatorze ","Smith Pullover","francuskie wyciskanie","Wyciskanie sztangi stojąc","wyciskanie wojskowe ","Ciągnięcie hantle w ręku","Ciągnięcie sztango do podbródka","Wyciskanie Arnolda","Pomki na poręczę","pompki podłogowe","Rozprowadzać ręcę z hantli","Mieszanka","Pullovers z wyprostowanymi rękami","Skręcenie","Ciągnięcia","superrozszerzenie “, “Podciąganie się","Ciągnięcie hanteli jedną ręką i nachylać się"," Ciągnięcie sztangi i nachylać się","Przysiady nogami do przodu","Przysiady","Przysiady ze sztangą","Wyciskanie nogami","Hack przysiady","Rozszerzenia","Podnosić się na palce nóg"," Wzruszenie ramion" };
+			SearchExersises=new string[]{  "Podnoszenie sztangi na biceps","Podnoszenie hantli na biceps","zginać po kolei ręcę z hantlami ","skoncentrowane zginanie rąk","Zginanie rąk na ławce Loki Scott ","zginanie rąk z hantlami uchwytem młotek ","Zginanie jednej ręki do uchwytu dolnego bloku "," Pająk zginanie ","wydłużenie dłoni z hantli za głową "," wydłużenie jednej strony z hantli za głową "," wydłużenie rąk ze sztangą od tyłu głowy"," wydłużenie rąk z hantlami leżąc ","wydłużenie rąk na górze "," wydłużenie rąk na dole","pompki z powrotem triceps "," wydłużenie rąk w nachyleniu "," wydłużenie rąk ze strony z uchwytem w górnym bloku ","wyciskanie leżąc ","Pompki","wojskowe wyciskanie","Wyciskanie na symulatorze ","Smith Pullover","francuskie wyciskanie","Wyciskanie sztangi stojąc","wyciskanie wojskowe ","Ciągnięcie hantle w ręku","Ciągnięcie sztango do podbródka","Wyciskanie Arnolda","Pomki na poręczę","pompki podłogowe","Rozprowadzać ręcę z hantli","Mieszanka","Pullovers z wyprostowanymi rękami","Skręcenie","Ciągnięcia","superrozszerzenie ", "Podciąganie się","Ciągnięcie hanteli jedną ręką i nachylać się"," Ciągnięcie sztangi i nachylać się","Przysiady nogami do przodu","Przysiady","Przysiady ze sztangą","Wyciskanie nogami","Hack przysiady","Rozszerzenia","Podnosić się na palce nóg"," Wzruszenie ramion" };
 			
 			OK="Dobrze";
 			Cancel="Anuluj";

@@ -137,5 +137,6 @@ public class tabata_timer_switcher : MonoBehaviour {
 		// Both labels must hold integer text, or int.Parse throws.
 		Rounds = int.Parse(GameObject.Find("timer_tabata_rounds").GetComponent<UILabel>().text);
 		Cycles = int.Parse(GameObject.Find("timer_tabata_cycles").GetComponent<UILabel>().text);
+		TotalCycles = Cycles;
 	}
 }

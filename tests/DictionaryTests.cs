@@ -17,9 +17,9 @@ public class DictionaryTests
 		Assert.Contains ("label dictionary_grid_for_sub/0/0 = 01 Push-up", shows [0]);
 		Assert.Contains ("sprite dictionary_grid_for_sub/1/2 = 02", shows [0]);
 		Assert.StartsWith ("page DICTIONARY_SINGLE_VIEW: 01 Push-up", shows [1]);
-		Assert.Contains ("label view_background/0 = Push-up\n\nHands a little wider", shows [1]);
+		Assert.Contains ("label view_background/0 = Push-up\nHands a little wider", shows [1]);
 		Assert.Contains ("picture view_background/1 = 01_1", shows [1]);
-		Assert.Contains ("label view_background/2 = \nLower your chest", shows [1]);
+		Assert.Contains ("label view_background/2 = Lower your chest", shows [1]);
 		Assert.Contains ("sprite add_favotites = top_favorites_add_btn", shows [1]);
 		Assert.Contains ("label dictionary_grid_for_sub/1/0 = 02 Bent-over barbell row", shows [2]);
 	}

@@ -23,6 +23,10 @@ public class StartTests
 		string again = App.Shows (App.Play (data, OpenCycles, "de_DE.UTF-8")) [0];
 		Assert.StartsWith ("page CICLES_VIEW_PAGE: Trainingszyklen", again);
 		Assert.Contains ("label cicles_grid/1 = \n", again);
+
+		string[] spanish = App.Shows (App.Play (App.NewDataFolder (), "show\n" + OpenCycles, "es_ES.UTF-8"));
+		Assert.StartsWith ("page MENU: Programa de entrenamiento", spanish [0]);
+		Assert.Contains ("label cicles_grid/0/0 = Predeterminado\n", spanish [1]);
 	}
 
 	[Fact]

@@ -18,6 +18,10 @@ public class ToolsTests
 			type calc_max_reps 0
 			click calc_max_count
 			show
+			wait 1.5
+			type calc_max_reps 37
+			click calc_max_count
+			show
 			type calc_max_reps 5
 			click calc_max_count
 			wait 1.5
@@ -26,7 +30,8 @@ public class ToolsTests
 
 		Assert.Contains (FillIn, shows [0]);
 		Assert.Contains (Invalid, shows [1]);
-		Assert.Contains ("label calc_max_result_out_label = 113", shows [2]);
+		Assert.Contains (Invalid, shows [2]);
+		Assert.Contains ("label calc_max_result_out_label = 113", shows [3]);
 	}
 
 	[Fact]
@@ -65,8 +70,7 @@ public class ToolsTests
 			type calc_fat_weist_input 250
 			click calc_fat_count
 			show
-			type calc_fat_weight_input 50
-			type calc_fat_weist_input 100
+			type calc_fat_weist_input 80
 			click calc_fat_count
 			wait 1.5
 			show
@@ -77,8 +81,8 @@ public class ToolsTests
 
 		Assert.Contains (FillIn, shows [0]);
 		Assert.Contains (Invalid, shows [1]);
-		Assert.Contains ("label calc_fat_result = 7", shows [2]);
-		Assert.Contains ("label calc_fat_result = 6", shows [3]);
+		Assert.Contains ("label calc_fat_result = 33\n", shows [2]);
+		Assert.Contains ("label calc_fat_result = 16\n", shows [3]);
 	}
 
 	[Fact]

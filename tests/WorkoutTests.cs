@@ -27,6 +27,11 @@ public class WorkoutTests
 			slide go_motivation_slider 0.666
 			click go_save
 			show
+			" + Begin + @"click go_add_set
+			click go_finish
+			type go_ton_input """"
+			click go_save
+			show
 			"));
 
 		Assert.Contains ("label go_exersise_name = Leg press", shows [0]);
@@ -37,8 +42,9 @@ public class WorkoutTests
 		Assert.Contains ("input go_ton_input = 1260", shows [2]);
 		Assert.Contains ("input go_dur_input = 00:00", shows [2]);
 		Assert.StartsWith ("page MENU", shows [3]);
+		Assert.StartsWith ("page MENU", shows [4]);
 		string today = DateTime.Now.ToString ("yyyy.MM.dd");
-		Assert.Equal ("\n#training\n" + today + "\nDefault\nLegs\n#id0\n00:00\n0.67\n1260", File.ReadAllText (Path.Combine (data, "history")));
+		Assert.Equal ("\n#training\n" + today + "\nDefault\nLegs\n#id0\n00:00\n0.67\n1260\n#training\n" + today + "\nDefault\nLegs\n#id1\n00:00\n0.67\n0", File.ReadAllText (Path.Combine (data, "history")));
 		Assert.Equal ("Lunges into a trainer\n50\n14\nLeg press\n40\n14", File.ReadAllText (Path.Combine (data, "exersises", "#id0")));
 	}
 
