@@ -54,10 +54,10 @@ public class DictoinaryFilter : MonoBehaviour {
 			
 			// The first two characters of the stored name are dropped from the label.
 			clone.transform.GetChild(0).GetComponent<UILabel>().text = SomeStoreInfo[i].Substring(2);		
-			Debug.Log((int.Parse(SomeStoreInfo[i + 3]) + 1).ToString().Length < 2 ? "0" + (int.Parse(SomeStoreInfo[i + 3]) + 1) : (int.Parse(SomeStoreInfo[i + 3]) + 1).ToString());
+			Debug.Log((int.Parse(SomeStoreInfo[i + 3]) + 1).ToString("00"));
 			// Picture files are numbered from one with at least two digits, so stored index 4
 			// loads "05" and index 11 loads "12".
-			clone.transform.GetChild(2).GetComponent<UI2DSprite>().sprite2D = Resources.Load(ContentManager.ContentBasePath+Chapter + "/img/" + ((int.Parse(SomeStoreInfo[i + 3]) + 1).ToString().Length < 2 ? "0" + (int.Parse(SomeStoreInfo[i + 3]) + 1) : (int.Parse(SomeStoreInfo[i + 3]) + 1).ToString()), typeof(Sprite)) as Sprite;
+			clone.transform.GetChild(2).GetComponent<UI2DSprite>().sprite2D = Resources.Load(ContentManager.ContentBasePath+Chapter + "/img/" + (int.Parse(SomeStoreInfo[i + 3]) + 1).ToString("00"), typeof(Sprite)) as Sprite;
 						
 			clone.tag = "appended";
             count++;
