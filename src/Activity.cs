@@ -74,10 +74,10 @@ public class Activity
 						// that reason.
 						NGUITools.AddChild (Grid, sample);
 						Transform CurrentChild = Grid.gameObject.transform.GetChild (count);
-						(CurrentChild as Transform).tag = "appended";
-						(CurrentChild.transform.GetChild (0)).GetComponent<UILabel> ().text = _Exersise.Name;
-						(CurrentChild.transform.GetChild (1)).GetComponent<GoExersiseRemover> ().id = count;
-						(CurrentChild.transform.GetChild (2)).GetComponent<UILabel> ().text = _Exersise.Weight + " x " + _Exersise.Reps;
+						CurrentChild.tag = "appended";
+						CurrentChild.transform.GetChild (0).GetComponent<UILabel> ().text = _Exersise.Name;
+						CurrentChild.transform.GetChild (1).GetComponent<GoExersiseRemover> ().id = count;
+						CurrentChild.transform.GetChild (2).GetComponent<UILabel> ().text = _Exersise.Weight + " x " + _Exersise.Reps;
 						count++;
 				}
 				
@@ -135,7 +135,7 @@ public class Activity
 						LinesGen [NewLines.Length + 2] = Main.GlobalTraining.Cycle;
 						LinesGen [NewLines.Length + 3] = Main.GlobalTraining.Day;
 						LinesGen [NewLines.Length + 4] = "#id" + currentTrainID;
-						LinesGen [NewLines.Length + 5] = Main.GlobalTraining.Duration.ToString ();
+						LinesGen [NewLines.Length + 5] = Main.GlobalTraining.Duration;
 						LinesGen [NewLines.Length + 6] = Main.GlobalTraining.Motivation.ToString ();
 						LinesGen [NewLines.Length + 7] = Main.GlobalTraining.Tonnage.ToString ();
 

@@ -15,7 +15,7 @@ public class CalculateMax : MonoBehaviour {
 			// below reaches zero or turns negative.
 			if (weight > 0 && reps > 0 && reps < 37) {
 				// Rounded estimate, e.g. 100 kg for 5 reps gives 100 / (1.0278 - 0.139) ≈ 113.
-				result = System.Math.Round(weight / ((float)1.0278 - (float)0.0278 * reps));
+				result = System.Math.Round(weight / (1.0278f - 0.0278f * reps));
 				
 				GameObject.Find ("calc_max_result_out_label").GetComponent<UILabel> ().text = result.ToString ();
 

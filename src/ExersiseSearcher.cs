@@ -10,7 +10,7 @@ public class ExersiseSearcher : MonoBehaviour {
 	void OnClick()
     {
 		GameObject input = GameObject.Find("input exersise_name");
-		string SearchString = input.GetComponent<UIInput>().text.ToString();
+		string SearchString = input.GetComponent<UIInput>().text;
 		if( SearchString.Length == 0)
 		{
 			audio.PlayOneShot(Resources.Load("SND/error", typeof(AudioClip)) as AudioClip);
