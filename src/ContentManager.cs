@@ -33,9 +33,7 @@ public static class ContentManager {
 
 		TextAsset getResource = Resources.Load(ContentBasePath + point + "/" + file, typeof(TextAsset)) as TextAsset;
 
-		string  data = Format(getResource.text).Trim();
-		
-		return data;
+		return Format(getResource.text).Trim();
 	}
 
 	public static string Format(string Text){
@@ -57,9 +55,7 @@ public static class ContentManager {
 			ContentBasePath = "Content/RU/";
 		}
 		Debug.Log (ContentBasePath + Chapter + "/img/" + TextureName);
-		Texture2D someTexture = (Texture2D)Resources.Load(ContentBasePath + Chapter + "/img/" + TextureName , typeof(Texture2D));
-
-		return someTexture;
+		return (Texture2D)Resources.Load(ContentBasePath + Chapter + "/img/" + TextureName , typeof(Texture2D));
 
 	}
 

@@ -33,13 +33,12 @@ public class DictoinaryFilter : MonoBehaviour {
 
         int count = 0;
         GameObject DictionaryPrefab = GameObject.Find("dictionary_item");
-        string num,Content;
+        string Content;
         string[] SomeStoreInfo = PlayerPrefsX.GetStringArray(StorageName);
         // Records are stored flat, four strings each: name, "folder/file" content path, an unused
         // field, and the picture index.
         for (int i = 0; i < SomeStoreInfo.Length; i+=4)
         {
-            num = i.ToString().Length < 2 ? "0" + (i + 1) : (i + 1).ToString();			
 			Content = ContentManager.GetFileText(SomeStoreInfo[i + 1].Split('/')[0], SomeStoreInfo[i + 1].Split('/')[1]);
 			
             NGUITools.AddChild(grid, DictionaryPrefab);			

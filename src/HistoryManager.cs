@@ -24,9 +24,7 @@ public static class HistoryManager
 	}	
 	public static string[] GetArrayFromFile( string Path )
 	{
-		string sr = File.ReadAllText(Path);
-		string[] strings = sr.Split('\n');
-		return strings;
+		return File.ReadAllText(Path).Split('\n');
 	}
 	public static void DeleteFile(string path)
 	{

@@ -140,22 +140,17 @@ public static class Main
 
 	public static string[] GetCicles ()
 	{
-
-		string[] OutPut = PlayerPrefsX.GetStringArray ("Cicles");
-
-		return OutPut;
+		return PlayerPrefsX.GetStringArray ("Cicles");
 	}
 
 	public static string[] GetProgramDays (string Key)
 	{
-		string[] OutPut = PlayerPrefsX.GetStringArray (Key);
-		return OutPut;
+		return PlayerPrefsX.GetStringArray (Key);
 	}
 
 	public static string[] GetProgramEx (string Key)
 	{
-		string[] OutPut = PlayerPrefsX.GetStringArray (Key);
-		return OutPut;
+		return PlayerPrefsX.GetStringArray (Key);
 	}
 
 	public static int LayOutCicles (string[] names)

@@ -46,9 +46,7 @@ public class Timer
 	/// </summary>
 	public void Begin (GameObject Label)
 	{
-		string newTime = this.IncreaseSecond ();
-		
-		Label.GetComponent<UILabel> ().text = newTime;
+		Label.GetComponent<UILabel> ().text = this.IncreaseSecond ();
 	
 	}
 
