@@ -5,13 +5,13 @@ public class CicleConfirmer : MonoBehaviour {
 
 		Debug.LogWarning ("Now in " + Main.CurrentProgram + " / " + Main.CurrentProgramDay);
 
-		string NewDayName = GameObject.Find ("input_cicle_name").GetComponent<UIInput> ().value;
+		string NewCicleName = GameObject.Find ("input_cicle_name").GetComponent<UIInput> ().value;
 
-		if (NewDayName.Trim () != string.Empty) {
+		if (NewCicleName.Trim () != string.Empty) {
 			// Duplicate cycle names are refused with a toast.
-			if (!HelpCode.Compare (PlayerPrefsX.GetStringArray ("Cicles"), NewDayName)) {
+			if (!HelpCode.Compare (PlayerPrefsX.GetStringArray ("Cicles"), NewCicleName)) {
 				audio.PlayOneShot (Resources.Load ("SND/save2", typeof(AudioClip)) as AudioClip);
-				Main.SaveCicle (NewDayName);
+				Main.SaveCicle (NewCicleName);
 				Main.LayOutCicles (Main.GetCicles ());
 				Main.UniversalNavi ("CICLES_VIEW_PAGE");
 			} else {

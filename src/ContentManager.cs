@@ -9,13 +9,13 @@ public static class ContentManager {
 
 	public static string ContentBasePath = "Content/EN/";
 
-	public static string[] GetFile(string point, string file){
+	public static string[] GetFile(string Chapter, string file){
 		if (Application.systemLanguage == SystemLanguage.Russian){
 			ContentBasePath = "Content/RU/";
 		}
 		
 		// A missing resource makes getResource null, so reading its text throws.
-		TextAsset getResource = Resources.Load(ContentBasePath + point + "/" + file, typeof(TextAsset)) as TextAsset;
+		TextAsset getResource = Resources.Load(ContentBasePath + Chapter + "/" + file, typeof(TextAsset)) as TextAsset;
 
 		// Text is trimmed before splitting, so no empty first or last line comes from edge
 		// whitespace.
@@ -25,13 +25,13 @@ public static class ContentManager {
 		return data;
 	}
 
-	public static string GetFileText(string point, string file){
+	public static string GetFileText(string Chapter, string file){
 
 		if (Application.systemLanguage == SystemLanguage.Russian){
 			ContentBasePath = "Content/RU/";
 		}
 
-		TextAsset getResource = Resources.Load(ContentBasePath + point + "/" + file, typeof(TextAsset)) as TextAsset;
+		TextAsset getResource = Resources.Load(ContentBasePath + Chapter + "/" + file, typeof(TextAsset)) as TextAsset;
 
 		return Format(getResource.text).Trim();
 	}

@@ -102,11 +102,11 @@ public class DictionaryPreviewer : MonoBehaviour {
 										textureName =  textureName + "_" + imgCount.ToString ();
 										imgCount = imgCount + 1;
 										
-										Texture2D t_01 = ContentManager.LoadTexture (Chapter, textureName);
+										Texture2D texture = ContentManager.LoadTexture (Chapter, textureName);
 										
 										// A missing texture throws here.
-										float T_height = t_01.height;
-										float T_width = t_01.width;
+										float T_height = texture.height;
+										float T_width = texture.width;
 										float C_height = 350;
 										
 										// Scaled to 350 wide keeping aspect, e.g. 1000×500 gives
@@ -117,7 +117,7 @@ public class DictionaryPreviewer : MonoBehaviour {
 										
 										mainBackground.transform.GetChild (position).GetComponent<UITexture> ().height = (int)C_height;
 										
-										mainBackground.transform.GetChild (position).GetComponent<UITexture> ().mainTexture = t_01;
+										mainBackground.transform.GetChild (position).GetComponent<UITexture> ().mainTexture = texture;
 										
 										measure = measure + mainBackground.transform.GetChild (position).GetComponent<UITexture> ().height;
 								}

@@ -73,11 +73,11 @@ public class ExersiseSearcher : MonoBehaviour {
         grid.GetComponent<UIGrid>().Reposition();
 
         int count = 0;
-        GameObject UsefullSitePrefab = GameObject.Find("search_result_item");
+        GameObject SearchResultPrefab = GameObject.Find("search_result_item");
 
         for (int i = 0; i < names.Count; i++)
         {
-            NGUITools.AddChild(grid, UsefullSitePrefab);
+            NGUITools.AddChild(grid, SearchResultPrefab);
             // Rows are found by child index, so no other children may sit in the grid before them.
             Transform clone = grid.gameObject.transform.GetChild(count);
             clone.tag = "appended";            

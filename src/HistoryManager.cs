@@ -8,8 +8,8 @@ public static class HistoryManager
 {
 	public static void ShowHistory()
 	{		
-		string sr = File.ReadAllText(Main.DataPathHistory);
-		string[] strings = sr.Split('\n');
+		string Data = File.ReadAllText(Main.DataPathHistory);
+		string[] strings = Data.Split('\n');
 		for (int A = 0; A < strings.Length; A++) 
 		{	
 			Debug.Log("Row: "+strings[A]);

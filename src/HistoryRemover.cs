@@ -13,7 +13,7 @@ public class HistoryRemover : MonoBehaviour {
 		
 		string[] History = HistoryManager.GetArrayFromFile(Main.DataPathHistory);
 		// Output is sized for exactly one eight-line record removed.
-		string[] signals = new string[History.Length - 8];
+		string[] newHistory = new string[History.Length - 8];
 		int index = 0;
 		for(int i = 0; i < History.Length; i++)
 		{
@@ -32,12 +32,12 @@ public class HistoryRemover : MonoBehaviour {
 			}
 			if(History[i] != "deleted")
 			{
-				signals[index] = History[i];
+				newHistory[index] = History[i];
 				index++;
 			}
 		}
 		
-		HistoryManager.ReWriteHistory(Main.DataPathHistory, string.Join( "\n", signals));
+		HistoryManager.ReWriteHistory(Main.DataPathHistory, string.Join( "\n", newHistory));
 		Main.LayOutHistory(HistoryManager.GetArrayFromFile(Main.DataPathHistory));
 		Main.UniversalNavi("HISTORY_PAGE");
     }

@@ -559,10 +559,10 @@ public static class Main
 
 		// A cycle's key holds its day names. Each day's exercise array is cleared first, then the
 		// cycle's own day list.
-		string[] triks = PlayerPrefsX.GetStringArray (Cicle_name);
+		string[] CicleDays = PlayerPrefsX.GetStringArray (Cicle_name);
 
-		for (int uu = 0; uu < triks.Length; uu++) {
-			PlayerPrefsX.SetStringArray (triks [uu], new string[0]);
+		for (int uu = 0; uu < CicleDays.Length; uu++) {
+			PlayerPrefsX.SetStringArray (CicleDays [uu], new string[0]);
 		}
 		UnSetStorage (Cicle_name);
 	}
@@ -647,7 +647,7 @@ public static class Main
 		Grid.GetComponent<UIGrid> ().Reposition ();
 
 		int ct = 0;
-		GameObject b = GameObject.Find ("dictionary_item");
+		GameObject Base = GameObject.Find ("dictionary_item");
 
 
 		string[] files = ContentManager.GetFile (Chapter, "name");
@@ -663,7 +663,7 @@ public static class Main
 
 			string content = ContentManager.GetFileText (Chapter, iter);
 
-			NGUITools.AddChild (Grid, b);
+			NGUITools.AddChild (Grid, Base);
 			Transform t = Grid.gameObject.transform.GetChild (ct);
 			t.GetComponent<DictionaryPreviewer> ().Name = files [i];
 			t.GetComponent<DictionaryPreviewer> ().Content = content;

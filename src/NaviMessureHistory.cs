@@ -7,7 +7,7 @@ public class NaviMessureHistory : MonoBehaviour
 		audio.PlayOneShot(Resources.Load ("SND/tap_shapka") as AudioClip);
 		// The screen is switched before the history list is filled from the stored "Mess" array.
 		Main.UniversalNavi ("MESSURE_HISTORY");
-		string[] nums = PlayerPrefsX.GetStringArray ("Mess");
-		Main.LayOutMessureHistory (nums);
+		string[] Mess = PlayerPrefsX.GetStringArray ("Mess");
+		Main.LayOutMessureHistory (Mess);
 	}
 }
