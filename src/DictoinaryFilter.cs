@@ -33,7 +33,7 @@ public class DictoinaryFilter : MonoBehaviour {
 
         int count = 0;
         GameObject DictionaryPrefab = GameObject.Find("dictionary_item");
-        string Content;
+        string num,Content;
         string[] SomeStoreInfo = PlayerPrefsX.GetStringArray(StorageName);
         // Records are stored flat, four strings each: name, "folder/file" content path, an unused
         // field, and the picture index.
@@ -53,10 +53,11 @@ public class DictoinaryFilter : MonoBehaviour {
 			
 			// The first two characters of the stored name are dropped from the label.
 			clone.transform.GetChild(0).GetComponent<UILabel>().text = SomeStoreInfo[i].Substring(2);		
-			Debug.Log((int.Parse(SomeStoreInfo[i + 3]) + 1).ToString("00"));
+			num = (int.Parse(SomeStoreInfo[i + 3]) + 1).ToString("00");
+			Debug.Log(num);
 			// Picture files are numbered from one with at least two digits, so stored index 4
 			// loads "05" and index 11 loads "12".
-			clone.transform.GetChild(2).GetComponent<UI2DSprite>().sprite2D = Resources.Load(ContentManager.ContentBasePath+Chapter + "/img/" + (int.Parse(SomeStoreInfo[i + 3]) + 1).ToString("00"), typeof(Sprite)) as Sprite;
+			clone.transform.GetChild(2).GetComponent<UI2DSprite>().sprite2D = Resources.Load(ContentManager.ContentBasePath+Chapter + "/img/" + num, typeof(Sprite)) as Sprite;
 						
 			clone.tag = "appended";
             count++;
