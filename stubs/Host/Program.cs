@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using UnityEngine;
 
@@ -99,7 +98,7 @@ public static class Program
 		Console.WriteLine ("page " + page.name + ": " + GameObject.Find ("AppName").GetComponent<UILabel> ().text);
 		foreach (GameObject go in Player.SceneObjects ().Where (o => IsIn (o.transform, page.transform)).Skip (1)) {
 			string path = PathOf (go);
-			if (go.GetComponents<MonoBehaviour> ().Any (HasOnClick)) Console.WriteLine ("button " + path);
+			if (go.GetComponents<MonoBehaviour> ().Any (b => Player.FindMethod (b.GetType (), "OnClick") != null)) Console.WriteLine ("button " + path);
 			UILabel label = go.GetComponent<UILabel> ();
 			if (label != null) Console.WriteLine ("label " + path + " = " + label.text);
 			UIInput input = go.GetComponent<UIInput> ();
@@ -120,13 +119,6 @@ public static class Program
 	static bool IsIn (Transform t, Transform ancestor)
 	{
 		for (; t != null; t = t.parent) if (t == ancestor) return true;
-		return false;
-	}
-
-	static bool HasOnClick (MonoBehaviour behaviour)
-	{
-		for (Type type = behaviour.GetType (); type != typeof(MonoBehaviour); type = type.BaseType)
-			if (type.GetMethod ("OnClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly) != null) return true;
 		return false;
 	}
 }

@@ -353,7 +353,8 @@ namespace UnityEngine
 			}
 		}
 
-		static MethodInfo FindMethod (Type type, string methodName)
+		/// <summary>The script's own parameterless method of that name, public or not, else null.</summary>
+		public static MethodInfo FindMethod (Type type, string methodName)
 		{
 			string key = type.FullName + "." + methodName;
 			MethodInfo method;
